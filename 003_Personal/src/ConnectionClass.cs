@@ -18,7 +18,7 @@ namespace Personal
         public string Name_Company;
         public string Pic_Dir;
         public string Agahi_Dir;
-        public string ConnectionString = "Server=.;DataBase=Peronal;Integrated Security=True;";
+        public string ConnectionString = "Server=.;DataBase=Personal;Integrated Security=True;";
         DataGridView dt = new DataGridView();
         SqlCommand command = new SqlCommand();
         public SqlConnection connection = new SqlConnection();
@@ -122,7 +122,7 @@ namespace Personal
             catch 
             {
                 connection.Close();
-                return "0";
+                return "error";
             }
 
 

@@ -26,7 +26,7 @@ namespace Personal
     /// dataGridView1, a month in txt_month, and the target, achievement and deviation go in the
     /// single row of kryptonDataGridView1.
     /// </summary>
-    public class frm_DatEntry_ISO : Form
+    public partial class frm_DatEntry_ISO : Form
     {
         private ButtonX buttonX2;
         private ButtonX buttonX3;
@@ -78,93 +78,6 @@ namespace Personal
         private static string SqlText(string value)
         {
             return (value == null) ? value : value.Replace("'", "''");
-        }
-
-        private void buttonX2_Click(object sender, EventArgs e)
-        {
-            // Every field must be filled. The analysis and action boxes start with designer text,
-            // so they pass this check until cleared.
-            if ((((this.kryptonDataGridView1[0, 0].Value == null) || (this.kryptonDataGridView1[1, 0].Value == null)) || ((this.kryptonDataGridView1[2, 0].Value == null) || !(this.txt_month.Text != ""))) || (!(this.txt_Eghdam.Text != "") || !(this.txt_Analiz.Text != "")))
-            {
-                MessageBox.Show("تمامی فبلدها بایدتکمیل شود", "خطای ثبت", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            else if (this.con.Back_Query("select offset from info_Iso where month_='" + SqlText(this.txt_month.Text) + "' and des='" + SqlText(this.lbl_Des.Text) + "'") == "0")
-            {
-                try
-                {
-                    // Values are positional, so their order must match the info_Iso column order:
-                    // date, preparer, month, objective, target, achievement, deviation, action,
-                    // analysis.
-                    this.con.ExecuteNonQuery(string.Concat(new object[] { 
-                        "insert into info_Iso values('", SqlText(this.txt_date.Text), "','", SqlText(this.desiner.Text), "','", SqlText(this.txt_month.Text), "','", SqlText(this.lbl_Des.Text), "','", SqlText(this.kryptonDataGridView1[0, 0].Value.ToString()), "','", SqlText(this.kryptonDataGridView1[1, 0].Value.ToString()), "','", SqlText(this.kryptonDataGridView1[2, 0].Value.ToString()), "','", SqlText(this.txt_Eghdam.Text), "','", 
-                        SqlText(this.txt_Analiz.Text), "')"
-                     }));
-                    this.kryptonDataGridView1[0, 0].Value = "";
-                    this.kryptonDataGridView1[1, 0].Value = "";
-                    this.kryptonDataGridView1[2, 0].Value = "";
-                }
-                catch
-                {
-                    MessageBox.Show("داده های ورودی معتبر نمی باشد", "خطای ثبت", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                }
-                // These two boxes are cleared whether or not the insert succeeded.
-                this.txt_Analiz.Clear();
-                this.txt_Eghdam.Clear();
-            }
-            else
-            {
-                MessageBox.Show("داده های این ماه قبلا وارد شده است", "رکورد تکراری", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-        }
-
-        private void buttonX3_Click(object sender, EventArgs e)
-        {
-            if (this.txt_month.Text == "")
-            {
-                MessageBox.Show("هیچ  ماهی انتخاب نشده است", "خطای ثبت", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            else if (this.con.Back_Query("select offset from info_Iso where month_='" + SqlText(this.txt_month.Text) + "' and des='" + SqlText(this.lbl_Des.Text) + "'") == "0")
-            {
-                MessageBox.Show("رکوردی جهت بروز رسانی وجود ندارد", "خطای ثبت", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            else if (MessageBox.Show("با بروز رسانی اطلاعات قبلی از بین می رود آیا برور رسانی انجام شود؟", "بروز رسانی رکورد", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
-            {
-                this.con.Back_Query("delete from  info_Iso where month_='" + SqlText(this.txt_month.Text) + "' and des='" + SqlText(this.lbl_Des.Text) + "'");
-                this.con.ExecuteNonQuery(string.Concat(new object[] { 
-                    "insert into info_Iso values('", SqlText(this.txt_date.Text), "','", SqlText(this.desiner.Text), "','", SqlText(this.txt_month.Text), "','", SqlText(this.lbl_Des.Text), "','", SqlText(this.kryptonDataGridView1[0, 0].Value.ToString()), "','", SqlText(this.kryptonDataGridView1[1, 0].Value.ToString()), "','", SqlText(this.kryptonDataGridView1[2, 0].Value.ToString()), "','", SqlText(this.kryptonDataGridView1[3, 0].Value.ToString()), "','", SqlText(this.kryptonDataGridView1[4, 0].Value.ToString()), "','", SqlText(this.txt_Eghdam.Text), 
-                    "','", SqlText(this.txt_Analiz.Text), "')"
-                 }));
-                this.kryptonDataGridView1[0, 0].Value = "";
-                this.kryptonDataGridView1[1, 0].Value = "";
-                this.kryptonDataGridView1[2, 0].Value = "";
-                this.kryptonDataGridView1[3, 0].Value = "";
-                this.kryptonDataGridView1[4, 0].Value = "";
-                this.txt_Analiz.Clear();
-                this.txt_Eghdam.Clear();
-            }
-        }
-
-        private void buttonX4_Click(object sender, EventArgs e)
-        {
-            if (this.txt_month.Text == "")
-            {
-                MessageBox.Show("هیچ  ماهی انتخاب نشده است", "خطای ثبت", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            else if (this.con.Back_Query("select offset from info_Iso where month_='" + SqlText(this.txt_month.Text) + "' and des='" + SqlText(this.lbl_Des.Text) + "'") == "0")
-            {
-                MessageBox.Show("رکوردی جهت بروز رسانی وجود ندارد", "خطای ثبت", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-            }
-            else if (MessageBox.Show("آیا رکورد حذف گردد؟", "بروز رسانی رکورد", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
-            {
-                this.con.Back_Query("delete from  info_Iso where month_='" + SqlText(this.txt_month.Text) + "' and des='" + SqlText(this.lbl_Des.Text) + "'");
-                this.kryptonDataGridView1[0, 0].Value = "";
-                this.kryptonDataGridView1[1, 0].Value = "";
-                this.kryptonDataGridView1[2, 0].Value = "";
-                this.kryptonDataGridView1[3, 0].Value = "";
-                this.kryptonDataGridView1[4, 0].Value = "";
-                this.txt_Analiz.Clear();
-                this.txt_Eghdam.Clear();
-            }
         }
 
         /// <summary>

@@ -1,0 +1,99 @@
+// Stand-in for ComponentFactory.Krypton.Toolkit (a third-party control library, not the real one):
+// each control is the WinForms control it stands for, with only the members this program calls.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ComponentFactory.Krypton.Toolkit
+{
+    public enum PaletteMode { Global, Office2007Silver, Office2010Black }
+    public enum PaletteColorStyle { Solid, Switch33 }
+    public enum PaletteBackStyle { GridBackgroundSheet }
+    public enum ButtonStyle { Standalone, Custom1 }
+
+    /// <summary>Font and colour style of one text of a control.</summary>
+    public class PaletteText
+    {
+        public Font Font { get; set; }
+        public PaletteColorStyle ColorStyle { get; set; }
+    }
+
+    public class PaletteContent
+    {
+        public PaletteText ShortText { get; } = new PaletteText();
+        public PaletteText LongText { get; } = new PaletteText();
+    }
+
+    public class PaletteState
+    {
+        public PaletteContent Content { get; } = new PaletteContent();
+        public PaletteText ShortText => Content.ShortText;
+    }
+
+    /// <summary>The values shown by a control; Text and Heading are the control's own Text.</summary>
+    public class ContentValues
+    {
+        readonly Control owner;
+
+        public ContentValues(Control owner)
+        {
+            this.owner = owner;
+        }
+
+        public string Text { get { return owner.Text; } set { owner.Text = value; } }
+        public string Heading { get { return owner.Text; } set { owner.Text = value; } }
+        public string Description { get; set; }
+        public Image Image { get; set; }
+    }
+
+    public class KryptonHeader : Label
+    {
+        public KryptonHeader()
+        {
+            Values = new ContentValues(this);
+            TextAlign = ContentAlignment.MiddleLeft;
+        }
+
+        public ContentValues Values { get; }
+        public PaletteState StateNormal { get; } = new PaletteState();
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (!string.IsNullOrEmpty(Values.Description))
+                TextRenderer.DrawText(e.Graphics, Values.Description, Font, ClientRectangle, ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+        }
+    }
+
+    public class KryptonDataGridView : DataGridView
+    {
+    }
+
+    public class KryptonListBox : ListBox
+    {
+        public PaletteBackStyle BackStyle { get; set; }
+        public ButtonStyle ItemStyle { get; set; }
+        public PaletteMode PaletteMode { get; set; }
+    }
+
+    public class KryptonButton : Button
+    {
+        public KryptonButton()
+        {
+            Values = new ContentValues(this);
+        }
+
+        public ContentValues Values { get; }
+    }
+
+    public class KryptonLinkLabel : LinkLabel
+    {
+        public KryptonLinkLabel()
+        {
+            Values = new ContentValues(this);
+        }
+
+        public ContentValues Values { get; }
+        public PaletteMode PaletteMode { get; set; }
+        public PaletteState StateNormal { get; } = new PaletteState();
+    }
+}
