@@ -64,6 +64,12 @@ namespace Tests
             }
         }
 
+        public static void Clear(params string[] tables)
+        {
+            foreach (string table in tables)
+                Execute("delete from " + table);
+        }
+
         public static object Scalar(string sql, params object[] values)
         {
             using (var connection = new SqlConnection(ConnectionString))
@@ -74,6 +80,22 @@ namespace Tests
                 connection.Open();
                 return command.ExecuteScalar();
             }
+        }
+    }
+
+    /// <summary>Reaches a form's private controls and handlers, as its own code does.</summary>
+    public static class Ui
+    {
+        const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, Private).GetValue(form);
+        }
+
+        public static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, Private).Invoke(form, new object[] { null, EventArgs.Empty });
         }
     }
 }

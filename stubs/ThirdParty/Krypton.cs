@@ -66,6 +66,39 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonDataGridView : DataGridView
     {
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
+                e.Column.CellTemplate = new NewRowCell();
+            base.OnColumnAdded(e);
+        }
+
+        /// <summary>
+        /// A text cell that keeps a value set on the row for new records of a bound grid, as the
+        /// Windows grid does, where Mono's would push it to a data row that does not exist yet.
+        /// </summary>
+        class NewRowCell : DataGridViewTextBoxCell
+        {
+            object newRowValue;
+
+            bool InNewRow(int rowIndex)
+            {
+                return DataGridView != null && rowIndex == DataGridView.NewRowIndex && OwningColumn != null && OwningColumn.IsDataBound;
+            }
+
+            protected override object GetValue(int rowIndex)
+            {
+                return InNewRow(rowIndex) ? newRowValue : base.GetValue(rowIndex);
+            }
+
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                if (!InNewRow(rowIndex))
+                    return base.SetValue(rowIndex, value);
+                newRowValue = value;
+                return true;
+            }
+        }
     }
 
     public class KryptonListBox : ListBox
