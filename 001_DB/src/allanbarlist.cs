@@ -1,4 +1,3 @@
-using DevComponents.DotNetBar.Controls;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.ComponentModel;
@@ -6,11 +5,8 @@ using System.Drawing;
 using System.Security.Cryptography;
 using System.Data;
 using System.Windows.Forms;
-using progressbarMasoud;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using KAM;
-using RP;
 
 
 namespace DB
