@@ -17,6 +17,7 @@ namespace Tests
         readonly Timer timer = new Timer { Interval = 50 };
         public readonly List<string> Captions = new List<string>();
         public readonly List<string> Texts = new List<string>();
+        public readonly List<Form> Forms = new List<Form>();
 
         public DialogAnswerer(params DialogResult[] answers)
         {
@@ -32,10 +33,16 @@ namespace Tests
                 if (!form.Modal || form.Tag as string == "answered")
                     continue;
                 form.Tag = "answered";
+                Forms.Add(form);
                 Captions.Add(form.Text);
                 Texts.Add(string.Join("\n", form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
                     .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form) as string).Where(s => s != null)));
-                form.DialogResult = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+                DialogResult answer = answers.Count > 0 ? answers.Dequeue() : DialogResult.OK;
+                // A file dialog takes its file name only through its own OK button.
+                if (answer == DialogResult.OK && form.AcceptButton is Button ok)
+                    ok.PerformClick();
+                else
+                    form.DialogResult = answer;
             }
         }
 

@@ -88,13 +88,11 @@ namespace Personal
                        // An update is a delete followed by an insert. The confirmation above warns
                        // that the old values are lost.
                        con.Back_Query("delete from  info_Iso where month_='" + Sql(txt_month.Text) + "' and des='" + Sql(lbl_Des.Text) + "'");
-                       con.ExecuteNonQuery("insert into info_Iso values('" + Sql(txt_date.Text) + "','" + Sql(desiner.Text) + "','" + Sql(txt_month.Text) + "','" + Sql(lbl_Des.Text) + "','" + Sql(kryptonDataGridView1[0, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[1, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[2, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[3, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[4, 0].Value.ToString()) + "','" + Sql(txt_Eghdam.Text) + "','" + Sql(txt_Analiz.Text) + "')");
+                       con.ExecuteNonQuery("insert into info_Iso values('" + Sql(txt_date.Text) + "','" + Sql(desiner.Text) + "','" + Sql(txt_month.Text) + "','" + Sql(lbl_Des.Text) + "','" + Sql(kryptonDataGridView1[0, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[1, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[2, 0].Value.ToString()) + "','" + Sql(txt_Eghdam.Text) + "','" + Sql(txt_Analiz.Text) + "')");
                         
                         kryptonDataGridView1[0, 0].Value = "";
                         kryptonDataGridView1[1, 0].Value = "";
                         kryptonDataGridView1[2, 0].Value = "";
-                        kryptonDataGridView1[3, 0].Value = "";
-                        kryptonDataGridView1[4, 0].Value = "";
                         
                         txt_Analiz.Clear();txt_Eghdam.Clear();
                    }
@@ -127,8 +125,6 @@ namespace Personal
                         kryptonDataGridView1[0, 0].Value = "";
                         kryptonDataGridView1[1, 0].Value = "";
                         kryptonDataGridView1[2, 0].Value = "";
-                        kryptonDataGridView1[3, 0].Value = "";
-                        kryptonDataGridView1[4, 0].Value = "";
                         txt_Analiz.Clear(); txt_Eghdam.Clear();
                     }
 

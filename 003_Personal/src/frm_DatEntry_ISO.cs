@@ -554,7 +554,7 @@ namespace Personal
             {
                 MessageBox.Show("نوع هدف را مشخص نمائید");
             }
-            else if (e.ColumnIndex == 4)
+            else if (e.ColumnIndex == 1)
             {
                 // double.Parse throws when a cell is empty or non-numeric.
                 this.f1 = double.Parse(this.kryptonDataGridView1[0, 0].Value.ToString());
@@ -576,9 +576,6 @@ namespace Personal
                     // Target as a percentage of achievement. With 80 and 100 this gives 80.
                     this.kryptonDataGridView1[2, 0].Value = Math.Round((this.f1 / this.f2) * 100.0, 4).ToString();
                 }
-                this.f3 = double.Parse(this.kryptonDataGridView1[2, 0].Value.ToString());
-                this.f4 = double.Parse(this.kryptonDataGridView1[3, 0].Value.ToString());
-                this.kryptonDataGridView1[4, 0].Value = (this.f4 - this.f3).ToString();
             }
         }
 

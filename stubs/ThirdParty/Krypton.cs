@@ -74,8 +74,8 @@ namespace ComponentFactory.Krypton.Toolkit
         }
 
         /// <summary>
-        /// A text cell that keeps a value set on the row for new records of a bound grid, as the
-        /// Windows grid does, where Mono's would push it to a data row that does not exist yet.
+        /// A text cell that keeps a value set on the row for new records, as the Windows grid does,
+        /// where Mono's pushes it to a data row that does not exist yet or reads it back as empty.
         /// </summary>
         class NewRowCell : DataGridViewTextBoxCell
         {
@@ -83,7 +83,7 @@ namespace ComponentFactory.Krypton.Toolkit
 
             bool InNewRow(int rowIndex)
             {
-                return DataGridView != null && rowIndex == DataGridView.NewRowIndex && OwningColumn != null && OwningColumn.IsDataBound;
+                return DataGridView != null && rowIndex == DataGridView.NewRowIndex;
             }
 
             protected override object GetValue(int rowIndex)
