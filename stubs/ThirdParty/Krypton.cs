@@ -1,5 +1,6 @@
 // Stand-in for ComponentFactory.Krypton.Toolkit (a third-party control library, not the real one):
 // each control is the WinForms control it stands for, with only the members this program calls.
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -66,6 +67,33 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public class KryptonDataGridView : DataGridView
     {
+        bool rebinding;
+
+        /// <summary>
+        /// Mono's grid binds itself again when its handle is made or its binding context changes,
+        /// leaving the current cell as it goes; the Windows grid leaves no cell then, so no
+        /// CellLeave is raised.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            rebinding = true;
+            base.OnHandleCreated(e);
+            rebinding = false;
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            rebinding = true;
+            base.OnBindingContextChanged(e);
+            rebinding = false;
+        }
+
+        protected override void OnCellLeave(DataGridViewCellEventArgs e)
+        {
+            if (!rebinding)
+                base.OnCellLeave(e);
+        }
+
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             if (e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell))
@@ -86,6 +114,11 @@ namespace ComponentFactory.Krypton.Toolkit
                 return DataGridView != null && rowIndex == DataGridView.NewRowIndex;
             }
 
+            public override object DefaultNewRowValue
+            {
+                get { return newRowValue; }
+            }
+
             protected override object GetValue(int rowIndex)
             {
                 return InNewRow(rowIndex) ? newRowValue : base.GetValue(rowIndex);
@@ -96,6 +129,7 @@ namespace ComponentFactory.Krypton.Toolkit
                 if (!InNewRow(rowIndex))
                     return base.SetValue(rowIndex, value);
                 newRowValue = value;
+                DataGridView.InvalidateCell(this);
                 return true;
             }
         }
