@@ -61,14 +61,7 @@ namespace Tests
 
         public static int Execute(string sql, params object[] values)
         {
-            using (var connection = new SqlConnection(ConnectionString))
-            using (var command = new SqlCommand(sql, connection))
-            {
-                for (int i = 0; i < values.Length; i++)
-                    command.Parameters.AddWithValue("@p" + i, values[i]);
-                connection.Open();
-                return command.ExecuteNonQuery();
-            }
+            return (int)Run(sql, values, command => command.ExecuteNonQuery());
         }
 
         public static void Clear(params string[] tables)
@@ -79,13 +72,18 @@ namespace Tests
 
         public static object Scalar(string sql, params object[] values)
         {
+            return Run(sql, values, command => command.ExecuteScalar());
+        }
+
+        static object Run(string sql, object[] values, Func<SqlCommand, object> execute)
+        {
             using (var connection = new SqlConnection(ConnectionString))
             using (var command = new SqlCommand(sql, connection))
             {
                 for (int i = 0; i < values.Length; i++)
                     command.Parameters.AddWithValue("@p" + i, values[i]);
                 connection.Open();
-                return command.ExecuteScalar();
+                return execute(command);
             }
         }
     }
