@@ -76,5 +76,4 @@ done
 export MONO_IOMAP=all PATH=$stubs:$PATH
 "$@"
 status=$?
-[ -n "${SQL_LOG:-}" ] && cp "$work/sql.log" "$SQL_LOG"
 exit $status

@@ -1,12 +1,12 @@
 // Stand-in for Microsoft SQL Server (not the real product): a small TDS 7.4 listener on
 // 127.0.0.1:1433 that hands every statement to SQLite, one database file per database name,
-// created on first use from that database's schema script (<name>.sql in the schema folders).
+// created on first use from that database's schema script (<name>.sql in the schema folder).
 // It speaks only what Mono's System.Data.SqlClient sends for this project: PRELOGIN (no
 // encryption), LOGIN7 (the Windows sign-in token is accepted unchecked), SQL batches, RPC calls
 // of sp_executesql with their parameters, and answers with NVARCHAR result sets, row counts and
 // SQL errors. It translates only the T-SQL forms this project uses that SQLite reads otherwise.
 //
-// Usage: SqlServer <data folder> <schema folder> [<schema folder> ...]
+// Usage: SqlServer <data folder> <schema folder>
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,18 +22,17 @@ namespace SqlServerStandIn
     static class Program
     {
         static string DataFolder;
-        static string[] SchemaFolders;
+        static string SchemaFolder;
         static readonly object CreateLock = new object();
 
         static void Main(string[] args)
         {
             DataFolder = args[0];
-            SchemaFolders = args[1..];
+            SchemaFolder = args[1];
             Directory.CreateDirectory(DataFolder);
-            int port = int.Parse(Environment.GetEnvironmentVariable("SQL_STANDIN_PORT") ?? "1433");
-            var listener = new TcpListener(IPAddress.Loopback, port);
+            var listener = new TcpListener(IPAddress.Loopback, 1433);
             listener.Start();
-            Console.WriteLine("listening on 127.0.0.1:" + port);
+            Console.WriteLine("listening on 127.0.0.1:1433");
             while (true)
             {
                 TcpClient client = listener.AcceptTcpClient();
@@ -49,12 +48,10 @@ namespace SqlServerStandIn
             {
                 if (!File.Exists(file))
                 {
-                    string script = null;
-                    foreach (string folder in SchemaFolders)
-                        if (File.Exists(Path.Combine(folder, name + ".sql")))
-                            script = File.ReadAllText(Path.Combine(folder, name + ".sql"));
-                    if (script == null)
+                    string schema = Path.Combine(SchemaFolder, name + ".sql");
+                    if (!File.Exists(schema))
                         return null;
+                    string script = File.ReadAllText(schema);
                     using var create = new SqliteConnection("Data Source=" + file);
                     create.Open();
                     using var command = create.CreateCommand();
@@ -339,83 +336,25 @@ namespace SqlServerStandIn
             switch (type)
             {
                 case 0x26: // INTN
-                case 0x6D: // FLTN
-                case 0x68: // BITN
-                case 0x6E: // MONEYN
-                case 0x6F: // DATETIMN
                     {
                         p++;
                         int length = m[p++];
                         int at = p;
                         p += length;
                         if (length == 0) return DBNull.Value;
-                        if (type == 0x26) return length == 1 ? m[at] : length == 2 ? BitConverter.ToInt16(m, at) : length == 4 ? BitConverter.ToInt32(m, at) : BitConverter.ToInt64(m, at);
-                        if (type == 0x6D) return length == 4 ? BitConverter.ToSingle(m, at) : BitConverter.ToDouble(m, at);
-                        if (type == 0x68) return m[at] != 0 ? 1 : 0;
-                        if (type == 0x6E)
-                            return length == 4 ? BitConverter.ToInt32(m, at) / 10000m : ((long)BitConverter.ToInt32(m, at) << 32 | BitConverter.ToUInt32(m, at + 4)) / 10000m;
-                        if (length == 4) return new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(m, at)).AddMinutes(BitConverter.ToUInt16(m, at + 2)).ToString("yyyy-MM-dd HH:mm:ss");
-                        return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(m, at)).AddMilliseconds(BitConverter.ToUInt32(m, at + 4) * 10 / 3.0).ToString("yyyy-MM-dd HH:mm:ss.fff");
-                    }
-                case 0x6A: // DECIMALN
-                case 0x6C: // NUMERICN
-                    {
-                        p++;
-                        p++; // precision
-                        int scale = m[p++];
-                        int length = m[p++];
-                        int at = p;
-                        p += length;
-                        if (length == 0) return DBNull.Value;
-                        var digits = new byte[16];
-                        Buffer.BlockCopy(m, at + 1, digits, 0, length - 1);
-                        decimal value = new decimal(BitConverter.ToInt32(digits, 0), BitConverter.ToInt32(digits, 4), BitConverter.ToInt32(digits, 8), m[at] == 0, (byte)scale);
-                        return value;
+                        return BitConverter.ToInt32(m, at);
                     }
                 case 0xE7: // NVARCHAR
-                case 0xEF: // NCHAR
-                case 0xA7: // VARCHAR
-                case 0xAF: // CHAR
-                case 0xA5: // VARBINARY
-                case 0xAD: // BINARY
                     {
-                        int max = BitConverter.ToUInt16(m, p); p += 2;
-                        if (type != 0xA5 && type != 0xAD) p += 5; // collation
-                        byte[] data;
-                        if (max == 0xFFFF)
-                            data = ReadPlp(m, ref p);
-                        else
-                        {
-                            int length = BitConverter.ToUInt16(m, p); p += 2;
-                            data = null;
-                            if (length != 0xFFFF)
-                            {
-                                data = new byte[length];
-                                Buffer.BlockCopy(m, p, data, 0, length);
-                                p += length;
-                            }
-                        }
-                        if (data == null) return DBNull.Value;
-                        if (type == 0xE7 || type == 0xEF) return Encoding.Unicode.GetString(data);
-                        if (type == 0xA7 || type == 0xAF) return Encoding.GetEncoding("latin1").GetString(data);
-                        return data;
+                        p += 2 + 5; // max length, collation
+                        int length = BitConverter.ToUInt16(m, p); p += 2;
+                        if (length == 0xFFFF) return DBNull.Value;
+                        string text = Encoding.Unicode.GetString(m, p, length);
+                        p += length;
+                        return text;
                     }
                 default:
                     throw new NotSupportedException("parameter type 0x" + type.ToString("X2"));
-            }
-        }
-
-        static byte[] ReadPlp(byte[] m, ref int p)
-        {
-            ulong total = BitConverter.ToUInt64(m, p); p += 8;
-            if (total == ulong.MaxValue) return null;
-            var data = new MemoryStream();
-            while (true)
-            {
-                int chunk = BitConverter.ToInt32(m, p); p += 4;
-                if (chunk == 0) return data.ToArray();
-                data.Write(m, p, chunk);
-                p += chunk;
             }
         }
 

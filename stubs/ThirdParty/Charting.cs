@@ -13,12 +13,12 @@ using System.Windows.Forms;
 
 namespace dotnetCHARTING.WinForms
 {
-    public enum ShadingEffectMode { None, Background, One, Two }
-    public enum Orientation { Top, Bottom, Left, Right }
-    public enum BoxCorner { Square, Cut, Round }
-    public enum LegendBoxPosition { Top, Bottom, Middle }
-    public enum TimeInterval { Seconds, Month, Year, YearBimonthly }
-    public enum SeriesType { Column, Cylinder, ColumnLine }
+    public enum ShadingEffectMode { Background, Two }
+    public enum Orientation { Left }
+    public enum BoxCorner { Square, Cut }
+    public enum LegendBoxPosition { Top }
+    public enum TimeInterval { Month, Year, YearBimonthly }
+    public enum SeriesType { Cylinder }
 
     public class Line
     {

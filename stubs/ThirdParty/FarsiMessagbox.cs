@@ -4,16 +4,15 @@ using System.Windows.Forms;
 
 namespace mgh
 {
-    public enum FMessageBoxButtons { OK, OKCancel, YesNo }
-    public enum FMessageBoxIcon { None, Asterisk, Check, Error, Hand, Information }
+    public enum FMessageBoxButtons { OK }
+    public enum FMessageBoxIcon { Asterisk, Check, Error, Hand, Information }
 
     public static class FarsiMessagbox
     {
         public static DialogResult Show(string text, string caption, FMessageBoxButtons buttons, FMessageBoxIcon icon)
         {
-            MessageBoxIcon shown = icon == FMessageBoxIcon.Error || icon == FMessageBoxIcon.Hand ? MessageBoxIcon.Error
-                : icon == FMessageBoxIcon.None ? MessageBoxIcon.None : MessageBoxIcon.Information;
-            return MessageBox.Show(text, caption, (MessageBoxButtons)(buttons == FMessageBoxButtons.YesNo ? 4 : (int)buttons), shown,
+            MessageBoxIcon shown = icon == FMessageBoxIcon.Error || icon == FMessageBoxIcon.Hand ? MessageBoxIcon.Error : MessageBoxIcon.Information;
+            return MessageBox.Show(text, caption, MessageBoxButtons.OK, shown,
                 MessageBoxDefaultButton.Button1, MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
         }
     }

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace O2S.Components.PDFView4NET
 {
-    public enum UserInteractiveWorkMode { None, Pan, Zoom }
+    public enum UserInteractiveWorkMode { None }
 
     public class PDFDocument : Component
     {
