@@ -3,7 +3,8 @@
 # makes a throwaway Kerberos realm (Debian's krb5-kdc) so that Mono's SqlClient gets a ticket for
 # MSSQLSvc/localhost as Integrated Security asks, starts the SQL Server stand-in (stubs/SqlServer)
 # on 127.0.0.1:1433 with a data folder ($SQL_DATA, else a fresh one), runs the given command with
-# KRB5_CONFIG, KRB5CCNAME, MONO_IOMAP=all and stubs/ on PATH, stops what it started when the
+# KRB5_CONFIG, KRB5CCNAME, MONO_IOMAP=all, stubs/ on PATH and FONTCONFIG_FILE naming
+# stubs/fonts.conf (the Windows Persian fonts' stand-in), stops what it started when the
 # command ends, and passes on the command's exit code.
 #
 # Usage: stubs/run.sh <command> [arguments...]
@@ -73,7 +74,7 @@ for _ in $(seq 100); do
     sleep 0.1
 done
 
-export MONO_IOMAP=all PATH=$stubs:$PATH
+export MONO_IOMAP=all PATH=$stubs:$PATH FONTCONFIG_FILE=$stubs/fonts.conf
 "$@"
 status=$?
 exit $status
