@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using Personal;
@@ -11,8 +14,32 @@ namespace Tests
 {
     public class StartTests
     {
+        static readonly MethodInfo Main = typeof(ChangePassword).Assembly.GetType("Personal.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+
+        /// <summary>Runs Personal's start and closes the screens it shows, while it runs and when it has returned.</summary>
+        static List<Form> Start(params string[] args)
+        {
+            var screens = new List<Form>();
+            Action close = () =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => !f.Modal && f.Visible).ToList())
+                {
+                    screens.Add(form);
+                    form.Close();
+                }
+            };
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) => close();
+                timer.Start();
+                Main.Invoke(null, new object[] { args });
+            }
+            close();
+            return screens;
+        }
+
         [Fact]
-        public void UnreachableDatabaseShowsTheFarsiErrorBox()
+        public void UnreachableDatabaseShowsTheFarsiErrorBoxAndEndsWithNoScreen()
         {
             string tickets = Environment.GetEnvironmentVariable("KRB5CCNAME");
             Environment.SetEnvironmentVariable("KRB5CCNAME", "FILE:/nonexistent/ccache");
@@ -21,15 +48,20 @@ namespace Tests
             {
                 using (var answers = new DialogAnswerer())
                 {
-                    new ChangePassword("1").Dispose();
-                    Assert.Equal("خطای اتصال به بانک اطلاعات", answers.Captions[0]);
+                    Assert.Empty(Start("password", "1"));
+                    Assert.Equal(new[] { "خطای اتصال به بانک اطلاعات" }, answers.Captions);
                 }
+                // A process of its own would have ended here: what its ended loop left posted is not for the next start.
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    form.Dispose();
             }
             finally
             {
                 Environment.SetEnvironmentVariable("KRB5CCNAME", tickets);
                 SqlConnection.ClearAllPools();
             }
+            using (new DialogAnswerer())
+                Assert.IsType<ChangePassword>(Start("password", "1").Single());
         }
     }
 
