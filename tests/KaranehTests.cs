@@ -49,8 +49,10 @@ namespace Tests
                     Assert.Equal("600000,200000,", Column(grid, 3));
                     Assert.Equal("800000", answers.Captions[answers.Captions.Count - 1]);
                     Ui.Get<ComboBox>(manager, "txt_month").SelectedIndex = 0;
+                    Ui.Click(manager, "buttonX2_Click");
+                    Assert.Equal("عملیات تخصیص بودجه با موفقیت انجام گردید", answers.Texts[answers.Texts.Count - 1].Split('\n')[0]);
+                    Assert.Equal(2L, Convert.ToInt64(Database.Scalar("select count(*) from karaneh_unit where provider='Mina Sadri'")));
                 }
-                Database.Execute("insert into karaneh_unit(provider, area, saraneh, month_) values('Mina Sadri', 'A', '600000', 'فروردین')");
                 Assert.Equal("600000", Database.Scalar("select saraneh from karaneh_unit where area='A' and month_='فروردین'"));
 
                 using (var boss = new frm_Price_Karaneh("500002"))

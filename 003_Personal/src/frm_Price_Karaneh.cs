@@ -162,8 +162,8 @@ namespace Personal {
         // Saving goes ahead only when the lookup returns "error". The check is keyed on the
         // provider's full name and the month name.
         if (con.Back_Query("select provider from karaneh_unit where provider='" + Sql(lbl_family.Text) + "' and month_='" + Sql(txt_month.Text) + "'") == "error") {
-          // Every grid row is written, including the last one.
-          for (counter = 0; counter < dbGrid.Rows.Count; counter++)
+          // Every area row is written; for a boss the last row, the specialists' line, too.
+          for (counter = 0; counter < dbGrid.Rows.Count - (lbl_semat.Text == "رئیس" ? 0 : 1); counter++)
             con.Back_Query("insert into karaneh_unit values('" + Sql(lbl_family.Text) + "','" + Sql(dbGrid[0, counter].Value.ToString()) + "','" + Sql(dbGrid[1, counter].Value.ToString()) + "','" + Sql(dbGrid[2, counter].Value.ToString()) + "','" + Sql(dbGrid[3, counter].Value.ToString()) + "','" + Sql(dbGrid[4, counter].Value.ToString()) + "','" + Sql(txt_date.Text) + "','" + Sql(txt_month.Text) + "')");
           MessageBox.Show("عملیات تخصیص بودجه با موفقیت انجام گردید", "عدم تخصصیص بودجه", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
