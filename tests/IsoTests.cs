@@ -43,11 +43,15 @@ namespace Tests
             Handle(form, "dataGridView1_CellClick", 0, row);
         }
 
+        /// <summary>Types the achievement into its cell and moves on through the deviation cell, as Tab does.</summary>
         static string Enter(Form form, string achievement)
         {
             var entry = Ui.Get<KryptonDataGridView>(form, "kryptonDataGridView1");
-            entry[1, 0].Value = achievement;
-            Handle(form, "kryptonDataGridView1_CellLeave", 1, 0);
+            entry.CurrentCell = entry[1, 0];
+            entry.BeginEdit(true);
+            entry.EditingControl.Text = achievement;
+            entry.CurrentCell = entry[2, 0];
+            entry.CurrentCell = entry[0, entry.Rows.Count - 1];
             return Convert.ToString(entry[2, 0].Value);
         }
 
@@ -159,10 +163,11 @@ namespace Tests
                     Assert.Contains("ss:Name=\"فروردین\"", sheet);
                     Assert.Contains("Delivery", sheet);
 
+                    Ui.Click(form, "چاپنمودارToolStripMenuItem_Click");
+                    Assert.Equal(0, ChartRows(Ui.Get<Chart>(answers.Forms.Find(f => f is frm_chart), "chart1")));
                     PickObjective(form, 0);
                     Ui.Click(form, "چاپنمودارToolStripMenuItem_Click");
-                    var chart = (frm_chart)answers.Forms.Find(f => f is frm_chart);
-                    Assert.Equal(2, ChartRows(Ui.Get<Chart>(chart, "chart1")));
+                    Assert.Equal(2, ChartRows(Ui.Get<Chart>(answers.Forms.FindLast(f => f is frm_chart), "chart1")));
                 }
             }
             finally

@@ -554,7 +554,7 @@ namespace Personal
             {
                 MessageBox.Show("نوع هدف را مشخص نمائید");
             }
-            else if (e.ColumnIndex == 1)
+            else if (e.ColumnIndex == 2)
             {
                 // double.Parse throws when a cell is empty or non-numeric.
                 this.f1 = double.Parse(this.kryptonDataGridView1[0, 0].Value.ToString());

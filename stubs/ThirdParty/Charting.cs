@@ -163,8 +163,10 @@ namespace dotnetCHARTING.WinForms
         public void Add()
         {
             var table = new DataTable();
-            using (var adapter = new SqlDataAdapter(Owner.Series.SqlStatement, Owner.DefaultSeries.ConnectionString))
-                adapter.Fill(table);
+            // A chart with no statement has no rows.
+            if (Owner.Series.SqlStatement != null)
+                using (var adapter = new SqlDataAdapter(Owner.Series.SqlStatement, Owner.DefaultSeries.ConnectionString))
+                    adapter.Fill(table);
             Tables.Add(table);
             Owner.Invalidate();
         }

@@ -86,12 +86,31 @@ namespace ComponentFactory.Krypton.Toolkit
             rebinding = true;
             base.OnBindingContextChanged(e);
             rebinding = false;
+            FitRows(0, Rows.Count);
         }
 
         protected override void OnCellLeave(DataGridViewCellEventArgs e)
         {
             if (!rebinding)
                 base.OnCellLeave(e);
+        }
+
+        /// <summary>
+        /// Mono draws no cell text that is taller than its row, where the Windows grid draws it: a
+        /// row is made tall enough for its cells' font, once the designer has set the styles and
+        /// as rows come later.
+        /// </summary>
+        void FitRows(int first, int count)
+        {
+            for (int row = first; row < first + count; row++)
+                foreach (DataGridViewCell cell in Rows[row].Cells)
+                    Rows[row].Height = Math.Max(Rows[row].Height, cell.InheritedStyle.Font.Height + 4);
+        }
+
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+        {
+            base.OnRowsAdded(e);
+            FitRows(e.RowIndex, e.RowCount);
         }
 
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
@@ -121,7 +140,16 @@ namespace ComponentFactory.Krypton.Toolkit
 
             protected override object GetValue(int rowIndex)
             {
-                return InNewRow(rowIndex) ? newRowValue : base.GetValue(rowIndex);
+                if (InNewRow(rowIndex))
+                    return newRowValue;
+                // The row has been committed: its value stays with it.
+                if (newRowValue != null)
+                {
+                    object value = newRowValue;
+                    newRowValue = null;
+                    base.SetValue(rowIndex, value);
+                }
+                return base.GetValue(rowIndex);
             }
 
             protected override bool SetValue(int rowIndex, object value)
