@@ -13,8 +13,8 @@ namespace Personal
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            // The screen is made inside the running loop and shown after what that posts, so that
-            // ConnectionClass's Application.Exit ends the program before any screen opens.
+            // The screen is made inside the running loop and shown by a later post, so that
+            // ConnectionClass's Application.Exit ends the loop before any screen opens.
             var loop = new ApplicationContext();
             var posts = new WindowsFormsSynchronizationContext();
             posts.Post(delegate

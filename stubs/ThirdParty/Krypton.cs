@@ -97,8 +97,8 @@ namespace ComponentFactory.Krypton.Toolkit
 
         /// <summary>
         /// Mono draws no cell text that is taller than its row, where the Windows grid draws it: a
-        /// row is made tall enough for its cells' font, once the designer has set the styles and
-        /// as rows come later.
+        /// row is made tall enough for its cells' font, when the grid joins its form (after the
+        /// designer has set the styles) and as rows come later.
         /// </summary>
         void FitRows(int first, int count)
         {
