@@ -43,15 +43,16 @@ namespace Tests
             Handle(form, "dataGridView1_CellClick", 0, row);
         }
 
-        /// <summary>Types the achievement into its cell and moves on through the deviation cell, as Tab does.</summary>
+        /// <summary>Types the achievement into its cell, moves to the deviation cell, as Tab does, and clicks the notes box.</summary>
         static string Enter(Form form, string achievement)
         {
             var entry = Ui.Get<KryptonDataGridView>(form, "kryptonDataGridView1");
+            entry.Focus();
             entry.CurrentCell = entry[1, 0];
             entry.BeginEdit(true);
             entry.EditingControl.Text = achievement;
             entry.CurrentCell = entry[2, 0];
-            entry.CurrentCell = entry[0, entry.Rows.Count - 1];
+            Ui.Get<TextBox>(form, "txt_Analiz").Focus();
             return Convert.ToString(entry[2, 0].Value);
         }
 
@@ -113,8 +114,6 @@ namespace Tests
                 Assert.Equal("0.75", Database.Scalar("select offset from info_Iso where des='Defects'").ToString().Replace(',', '.'));
 
                 var entry = Ui.Get<KryptonDataGridView>(form, "kryptonDataGridView1");
-                entry[0, 0].Value = "3";
-                Enter(form, "4");
                 Ui.Get<TextBox>(form, "txt_Eghdam").Text = "Again";
                 Ui.Get<TextBox>(form, "txt_Analiz").Text = "";
                 Ui.Click(form, "buttonX2_Click");

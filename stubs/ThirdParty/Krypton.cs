@@ -95,6 +95,14 @@ namespace ComponentFactory.Krypton.Toolkit
                 base.OnCellLeave(e);
         }
 
+        /// <summary>The Windows grid leaves its current cell when it loses the focus; Mono's raises no CellLeave then.</summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (CurrentCell != null)
+                OnCellLeave(new DataGridViewCellEventArgs(CurrentCell.ColumnIndex, CurrentCell.RowIndex));
+            base.OnLeave(e);
+        }
+
         /// <summary>
         /// Mono draws no cell text that is taller than its row, where the Windows grid draws it: a
         /// row is made tall enough for its cells' font, when the grid joins its form (after the
