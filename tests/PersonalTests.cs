@@ -102,6 +102,21 @@ namespace Tests
         }
     }
 
+    public class ConnectionTests
+    {
+        [Fact]
+        public void AFailedStatementLeavesTheConnectionFreeForTheNextQuery()
+        {
+            Database.Clear("login");
+            Database.Execute("insert into login(per, FAMILY) values(@p0, @p1)", "500001", "Amini");
+            Type type = typeof(ChangePassword).Assembly.GetType("Personal.ConnectionClass");
+            object con = Activator.CreateInstance(type);
+            var failure = Assert.Throws<TargetInvocationException>(() => type.GetMethod("ExecuteNonQuery").Invoke(con, new object[] { "insert into no_such_table values('x')" }));
+            Assert.IsType<SqlException>(failure.InnerException);
+            Assert.Equal("Amini", type.GetMethod("Back_Query").Invoke(con, new object[] { "select FAMILY from login where per='500001'" }));
+        }
+    }
+
     public class NewsTests
     {
         [Fact]

@@ -52,11 +52,17 @@ namespace Personal
         {
             connection.ConnectionString = ConnectionString;
             connection.Open();
-            command.CommandText = CommandText;
-            command.Connection = connection;
-            command.ExecuteNonQuery();
-            command.Dispose();
-            connection.Close();
+            try
+            {
+                command.CommandText = CommandText;
+                command.Connection = connection;
+                command.ExecuteNonQuery();
+                command.Dispose();
+            }
+            finally
+            {
+                connection.Close();
+            }
             FarsiMessagbox.Show("عمليات تغيير با موفقيت انجام گرديد", "ZennoRa.Co", FMessageBoxButtons.OK, FMessageBoxIcon.Check);
         }
         #endregion
@@ -91,13 +97,19 @@ namespace Personal
             DataGridView dt3 = new DataGridView();
             connection.ConnectionString = ConnectionString;
             connection.Open();
-            SqlDataAdapter adabter = new SqlDataAdapter(Query, connection);
-            DataTable dt1 = new DataTable();
-            adabter.Fill(dt1);
+            try
+            {
+                SqlDataAdapter adabter = new SqlDataAdapter(Query, connection);
+                DataTable dt1 = new DataTable();
+                adabter.Fill(dt1);
 
-            for (int x = 0; x < dt1.Rows.Count; x++)
-                cb.Items.Add(dt1.Rows[x][0].ToString());
-            connection.Close();
+                for (int x = 0; x < dt1.Rows.Count; x++)
+                    cb.Items.Add(dt1.Rows[x][0].ToString());
+            }
+            finally
+            {
+                connection.Close();
+            }
         }
         #endregion
 
