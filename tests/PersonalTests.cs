@@ -82,6 +82,10 @@ namespace Tests
                 var again = Ui.Get<TextBox>(form, "textBox4");
                 var errors = Ui.Get<ErrorProvider>(form, "errorProvider1");
                 Assert.Equal("ali", user.Text);
+                user.Text = "";
+                Ui.Click(form, "textBox1_Leave");
+                Assert.NotEqual("", errors.GetError(user));
+                user.Text = "ali";
 
                 old.Text = "wrong"; fresh.Text = "5678"; again.Text = "5678";
                 Ui.Click(form, "ADD_Click");

@@ -245,13 +245,13 @@ namespace Personal
 
 		private void textBox1_Leave(object sender, EventArgs e)
 		{
-			if (this.con.Back_Query("select username from login where username='" + Quote(this.CurentUser) + "'") == this.CurentUser)
+			if (this.con.Back_Query("select username from login where username='" + Quote(this.textBox1.Text) + "'") == this.CurentUser)
 			{
 				this.pictureBox1.Visible = true;
 				this.errorProvider1.Clear();
 				this.textBox1.BackColor = Color.White;
 			}
-			else if (this.con.Back_Query("select username from login where username='" + Quote(this.CurentUser) + "'") == "erorr")
+			else if (this.con.Back_Query("select username from login where username='" + Quote(this.textBox1.Text) + "'") == "error")
 			{
 				this.textBox1.Focus();
 				this.pictureBox1.Visible = false;
