@@ -179,8 +179,9 @@ namespace Tests
 
                 grid[2, 0].Value = "Glasses";
                 Ui.Click(form, "btn_refresh_Click");
-                Assert.Equal(2L, Convert.ToInt64(Database.Scalar("select count(*) from insurance")));
+                Assert.Equal(3L, Convert.ToInt64(Database.Scalar("select count(*) from insurance")));
                 Assert.Equal("100001", Database.Scalar("select Per from insurance where Type_='Glasses'"));
+                Assert.Equal("100002", Database.Scalar("select Per from insurance where Type_='Heart'"));
             }
         }
     }
