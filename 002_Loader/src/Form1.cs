@@ -36,7 +36,7 @@ namespace Loader
             {
                 if (MessageBox.Show("Failed Update Do you Try Update?", "Error update", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.Yes)
                 {
-                    start_prc();
+                    Main();
                 }
             }
             return;
@@ -89,15 +89,23 @@ namespace Loader
             SqlDataAdapter cad = new SqlDataAdapter("select loader_path from prog_setting", con);
             DataTable dv = new DataTable();
 
-            cad.Fill(dv);
-            string str = dv.Rows[0][0].ToString();
-            con.Close();
+            string str;
+            try
+            {
+                cad.Fill(dv);
+                str = dv.Rows[0][0].ToString();
+            }
+            finally
+            {
+                con.Close();
+            }
 
             string loc_ser_exe = Directory.GetCurrentDirectory() + @"\Personal.exe";
 
-            //Remove Old Version To Update new version 
+            //Copy the new version beside the old one before the old version is removed
+            File.Copy(str, loc_ser_exe + ".new", true);
             File.Delete(loc_ser_exe);
-            File.Copy(str, loc_ser_exe, true);
+            File.Move(loc_ser_exe + ".new", loc_ser_exe);
             MessageBox.Show("Location Path Server: " + str +
                 "\nLocation Path Update: " + loc_ser_exe +
                 "\nِRemove Old Version" + 
@@ -120,10 +128,7 @@ namespace Loader
                         prc.Kill();
                     }
                 }
-                if (MessageBox.Show("Failed Update Do you Try Update?", "Error update", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.Yes)
-                {
-                    Main();
-                }
+                Main();
             }
             Application.Exit();
         }
