@@ -25,6 +25,8 @@ namespace Tests
                 var books = Ui.Get<KryptonListBox>(form, "kryptonListBox1");
                 Assert.Equal(new object[] { "O'Neil Notes", "Old Book" }, books.Items.Cast<object>().ToArray());
 
+                Ui.Click(form, "buttonX1_Click");
+                Ui.Click(form, "buttonX4_Click");
                 books.SelectedIndex = 0;
                 var page = Ui.Get<KryptonButton>(form, "lbl_pagenumber");
                 var header = Ui.Get<KryptonHeader>(form, "kryptonHeader1");

@@ -69,7 +69,7 @@ namespace Personal
             // 
             this.buttonX3.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.buttonX3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.buttonX3.Image = global::Personal.Properties.Resources.pre32;
+            this.buttonX3.Image = global::Personal.Properties.Resources.first32;
             this.buttonX3.Location = new System.Drawing.Point(319, 6);
             this.buttonX3.Name = "buttonX3";
             this.buttonX3.Size = new System.Drawing.Size(38, 37);
@@ -80,7 +80,7 @@ namespace Personal
             // 
             this.buttonX2.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.buttonX2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.buttonX2.Image = global::Personal.Properties.Resources.first32;
+            this.buttonX2.Image = global::Personal.Properties.Resources.pre32;
             this.buttonX2.Location = new System.Drawing.Point(363, 6);
             this.buttonX2.Name = "buttonX2";
             this.buttonX2.Size = new System.Drawing.Size(38, 37);
@@ -91,7 +91,7 @@ namespace Personal
             // 
             this.buttonX1.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.buttonX1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.buttonX1.Image = global::Personal.Properties.Resources.next32;
+            this.buttonX1.Image = global::Personal.Properties.Resources.last32;
             this.buttonX1.Location = new System.Drawing.Point(526, 6);
             this.buttonX1.Name = "buttonX1";
             this.buttonX1.Size = new System.Drawing.Size(38, 37);
@@ -102,7 +102,7 @@ namespace Personal
             // 
             this.buttonX4.AccessibleRole = System.Windows.Forms.AccessibleRole.PushButton;
             this.buttonX4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.buttonX4.Image = global::Personal.Properties.Resources.last32;
+            this.buttonX4.Image = global::Personal.Properties.Resources.next32;
             this.buttonX4.Location = new System.Drawing.Point(482, 6);
             this.buttonX4.Name = "buttonX4";
             this.buttonX4.Size = new System.Drawing.Size(38, 37);

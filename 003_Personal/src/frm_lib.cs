@@ -64,7 +64,7 @@ namespace Personal
         private void buttonX4_Click(object sender, EventArgs e)
         {
             // Page indexes are zero-based, so a 10-page book stops at index 9.
-            if (PageNumber < int.Parse(pdfPageView1.Document.PageCount.ToString()) - 1)
+            if (pdfPageView1.Document != null && PageNumber < int.Parse(pdfPageView1.Document.PageCount.ToString()) - 1)
             {
 
                 PageNumber++;
@@ -81,6 +81,8 @@ namespace Personal
 
         private void buttonX1_Click(object sender, EventArgs e)
         {
+            if (pdfPageView1.Document == null)
+                return;
             PageNumber = int.Parse(pdfPageView1.Document.PageCount.ToString()) - 1;
             Show_PDF(path);
         }
