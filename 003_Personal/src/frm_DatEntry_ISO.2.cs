@@ -43,18 +43,18 @@ namespace Personal
                         try
                         {
                             con.ExecuteNonQuery("insert into info_Iso values('" + Sql(txt_date.Text) + "','" + Sql(desiner.Text) + "','" + Sql(txt_month.Text) + "','" + Sql(lbl_Des.Text) + "','" + Sql(kryptonDataGridView1[0, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[1, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[2, 0].Value.ToString()) + "','" + Sql(txt_Eghdam.Text) + "','" + Sql(txt_Analiz.Text) + "')");
-                            // The entry cells are cleared only when the insert succeeds. The notes
-                            // below are cleared either way.
+                            // The entry cells and the notes are cleared only when the insert
+                            // succeeds.
                             kryptonDataGridView1[0, 0].Value = "";
                             kryptonDataGridView1[1, 0].Value = "";
                             kryptonDataGridView1[2, 0].Value = "";
+                            txt_Analiz.Clear();
+                            txt_Eghdam.Clear();
                         }
                         catch
                         {
                             MessageBox.Show("داده های ورودی معتبر نمی باشد", "خطای ثبت", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
-                        txt_Analiz.Clear();
-                        txt_Eghdam.Clear();
                    
                 }
 

@@ -107,6 +107,7 @@ namespace Personal
             // been clicked.
             frm_chart chart = new frm_chart(this.Query, "  ");
             chart.ShowDialog();
+            chart.Dispose();
         }
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
