@@ -185,9 +185,9 @@ namespace Personal {
 
     private void txt_month_TextChanged(object sender, EventArgs e) {
       if (lbl_semat.Text == "رئیس") {
-        // For an area head the budget comes only from here, since txt_price is disabled. A
-        // single-space result is treated as no allocation.
-        if (con.Back_Query("select saraneh from karaneh_unit where area='" + Sql(lbl_area.Text) + "' and month_='" + Sql(txt_month.Text) + "'") == " ")
+        // For an area head the budget comes only from here, since txt_price is disabled. An
+        // "error" result (no row) is treated as no allocation.
+        if (con.Back_Query("select saraneh from karaneh_unit where area='" + Sql(lbl_area.Text) + "' and month_='" + Sql(txt_month.Text) + "'") == "error")
           MessageBox.Show("برای ماه فوق بودجه ای تخصیص داده نشده است", "تخصیص سرانه", MessageBoxButtons.OK, MessageBoxIcon.Information);
         else
           txt_price.Text = con.Back_Query("select saraneh from karaneh_unit where area='" + Sql(lbl_area.Text) + "' and month_='" + Sql(txt_month.Text) + "'");
