@@ -80,15 +80,15 @@ namespace Personal
                 // the same zero-padded year/month/day layout, as the date_ mask gives.
                 this.con.View("select id as[ردیف],per1 as[درخواست دهنده],shift1 as[شیفت],per2 as[متعهد],shift2 as[شیفت متعهد],date_ as[تاریخ]from shift where(shift.per1='" + Sql(this.per1.Text) + "' or shift.per2='" + Sql(this.per1.Text) + "' ) and date_>'" + this.dt.Last_Month() + "'", this.dataGridView1);
                 // The count covers swaps where this person was either the requester or the cover,
-                // from the Last_Month() date on. The warning shows from three swaps up: two keeps
-                // it hidden, three shows it.
+                // after the Last_Month() date, as the grid lists them. The warning shows from three
+                // swaps up: two keeps it hidden, three shows it.
                 if (int.Parse(this.con.Back_Query(string.Concat(new string[]
                 {
                     "select count(id)  from shift where (shift.per1='",
                     Sql(this.per1.Text),
                     "' or shift.per2='",
                     Sql(this.per1.Text),
-                    "' )and (shift.date_>='",
+                    "' )and (shift.date_>'",
                     this.dt.Last_Month(),
                     "' ) "
                 }))) > 2)
@@ -116,7 +116,7 @@ namespace Personal
                     Sql(this.per2.Text),
                     "' or shift.per2='",
                     Sql(this.per2.Text),
-                    "' )and (shift.date_>='",
+                    "' )and (shift.date_>'",
                     this.dt.Last_Month(),
                     "' ) "
                 }))) > 2)
@@ -255,6 +255,7 @@ namespace Personal
                     Sql(this.per2.Text),
                     "'"
                 }));
+                this.con.View("select id as[ردیف],per1 as[درخواست دهنده],shift1 as[شیفت],per2 as[متعهد],shift2 as[شیفت متعهد],date_ as[تاریخ]from shift", this.dataGridView1);
             }
         }
 
