@@ -67,7 +67,7 @@ done
 
 sqlserver=$root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll
 [ -f "$sqlserver" ] || dotnet build "$root/stubs/SqlServer/SqlServer.csproj" >/dev/null || exit 1
-dotnet "$sqlserver" "$data" "$root/003_Personal" >"$work/sql.log" 2>&1 &
+dotnet "$sqlserver" "$data" "$root/Personal" >"$work/sql.log" 2>&1 &
 pids+=($!)
 for _ in $(seq 100); do
     (exec 3<>/dev/tcp/127.0.0.1/1433) 2>/dev/null && break
