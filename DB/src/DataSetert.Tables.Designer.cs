@@ -1,5 +1,6 @@
 // The DataSet's own members and the DataTable classes of its tables, in the generated style of
-// DataSetert.Designer.cs, .2 and .3, with the columns that their row classes read.
+// DataSetert.Designer.cs, DataSetert.DbfileToChekVosol1Rows.Designer.cs and
+// DataSetert.NamekalaToPersonDBRows.Designer.cs, with the columns that their row classes read.
 #pragma warning disable 1591
 
 namespace DB {
