@@ -15,15 +15,6 @@ namespace Personal
     /// </summary>
     public partial class frm_DatEntry_ISO : Form
     {
-        /// <summary>
-        /// Doubles single quotes so the value can sit inside a '...' SQL literal, e.g. it's becomes
-        /// it''s. Null stays null, which concatenates as an empty string.
-        /// </summary>
-        private static string Sql(string value)
-        {
-            return value == null ? null : value.Replace("'", "''");
-        }
-
         private void buttonX2_Click(object sender, EventArgs e)
         {
             // The notes boxes start with placeholder text from the designer, so they pass this
@@ -37,12 +28,12 @@ namespace Personal
             {
                 // Back_Query returning "error" is taken here as "no row for this month and
                 // objective". Only then is a new row inserted, so one month per objective.
-                if (con.Back_Query("select offset from info_Iso where month_='" + Sql(txt_month.Text) + "' and des='" + Sql(lbl_Des.Text) + "'") == "error")
+                if (con.Back_Query("select offset from info_Iso where month_='" + SqlText(txt_month.Text) + "' and des='" + SqlText(lbl_Des.Text) + "'") == "error")
                 {
                     
                         try
                         {
-                            con.ExecuteNonQuery("insert into info_Iso values('" + Sql(txt_date.Text) + "','" + Sql(desiner.Text) + "','" + Sql(txt_month.Text) + "','" + Sql(lbl_Des.Text) + "','" + Sql(kryptonDataGridView1[0, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[1, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[2, 0].Value.ToString()) + "','" + Sql(txt_Eghdam.Text) + "','" + Sql(txt_Analiz.Text) + "')");
+                            con.ExecuteNonQuery("insert into info_Iso values('" + SqlText(txt_date.Text) + "','" + SqlText(desiner.Text) + "','" + SqlText(txt_month.Text) + "','" + SqlText(lbl_Des.Text) + "','" + SqlText(kryptonDataGridView1[0, 0].Value.ToString()) + "','" + SqlText(kryptonDataGridView1[1, 0].Value.ToString()) + "','" + SqlText(kryptonDataGridView1[2, 0].Value.ToString()) + "','" + SqlText(txt_Eghdam.Text) + "','" + SqlText(txt_Analiz.Text) + "')");
                             // The entry cells and the notes are cleared only when the insert
                             // succeeds.
                             kryptonDataGridView1[0, 0].Value = "";
@@ -76,7 +67,7 @@ namespace Personal
             {
 
                 // Updating requires an existing row for this month and objective.
-                if (con.Back_Query("select offset from info_Iso where month_='" + Sql(txt_month.Text) + "' and des='" + Sql(lbl_Des.Text) + "'") == "error")
+                if (con.Back_Query("select offset from info_Iso where month_='" + SqlText(txt_month.Text) + "' and des='" + SqlText(lbl_Des.Text) + "'") == "error")
                 {
                     MessageBox.Show("رکوردی جهت بروز رسانی وجود ندارد", "خطای ثبت", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -87,8 +78,8 @@ namespace Personal
                    {
                        // An update is a delete followed by an insert. The confirmation above warns
                        // that the old values are lost.
-                       con.Back_Query("delete from  info_Iso where month_='" + Sql(txt_month.Text) + "' and des='" + Sql(lbl_Des.Text) + "'");
-                       con.ExecuteNonQuery("insert into info_Iso values('" + Sql(txt_date.Text) + "','" + Sql(desiner.Text) + "','" + Sql(txt_month.Text) + "','" + Sql(lbl_Des.Text) + "','" + Sql(kryptonDataGridView1[0, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[1, 0].Value.ToString()) + "','" + Sql(kryptonDataGridView1[2, 0].Value.ToString()) + "','" + Sql(txt_Eghdam.Text) + "','" + Sql(txt_Analiz.Text) + "')");
+                       con.Back_Query("delete from  info_Iso where month_='" + SqlText(txt_month.Text) + "' and des='" + SqlText(lbl_Des.Text) + "'");
+                       con.ExecuteNonQuery("insert into info_Iso values('" + SqlText(txt_date.Text) + "','" + SqlText(desiner.Text) + "','" + SqlText(txt_month.Text) + "','" + SqlText(lbl_Des.Text) + "','" + SqlText(kryptonDataGridView1[0, 0].Value.ToString()) + "','" + SqlText(kryptonDataGridView1[1, 0].Value.ToString()) + "','" + SqlText(kryptonDataGridView1[2, 0].Value.ToString()) + "','" + SqlText(txt_Eghdam.Text) + "','" + SqlText(txt_Analiz.Text) + "')");
                         
                         kryptonDataGridView1[0, 0].Value = "";
                         kryptonDataGridView1[1, 0].Value = "";
@@ -112,7 +103,7 @@ namespace Personal
             {
 
                 // Deletion needs the same existing-row check and confirmation as an update.
-                if (con.Back_Query("select offset from info_Iso where month_='" + Sql(txt_month.Text) + "' and des='" + Sql(lbl_Des.Text) + "'") == "error")
+                if (con.Back_Query("select offset from info_Iso where month_='" + SqlText(txt_month.Text) + "' and des='" + SqlText(lbl_Des.Text) + "'") == "error")
                 {
                     MessageBox.Show("رکوردی جهت بروز رسانی وجود ندارد", "خطای ثبت", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -121,7 +112,7 @@ namespace Personal
                 {
                     if (MessageBox.Show("آیا رکورد حذف گردد؟", "بروز رسانی رکورد", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                     {
-                        con.Back_Query("delete from  info_Iso where month_='" + Sql(txt_month.Text) + "' and des='" + Sql(lbl_Des.Text) + "'");
+                        con.Back_Query("delete from  info_Iso where month_='" + SqlText(txt_month.Text) + "' and des='" + SqlText(lbl_Des.Text) + "'");
                         kryptonDataGridView1[0, 0].Value = "";
                         kryptonDataGridView1[1, 0].Value = "";
                         kryptonDataGridView1[2, 0].Value = "";

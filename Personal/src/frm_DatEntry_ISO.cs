@@ -144,17 +144,16 @@ namespace Personal
         private void frm_DatEntry_ISO_Load(object sender, EventArgs e)
         {
             this.desiner.Text = this.con.Back_Query("SELECT FAMILY FROM LOGIN WHERE PER='" + SqlText(this.Provider) + "'");
-            string str = this.con.Back_Query("SELECT part FROM info WHERE PER='" + SqlText(this.Provider) + "'");
+            string part = this.con.Back_Query("SELECT part FROM info WHERE PER='" + SqlText(this.Provider) + "'");
             // The objective list is limited to the user's part. Provider "100000" then replaces it
             // with every objective.
-            this.con.View("select des as[اهداف خرد],point as[هدف] from  Point_ISO where part='" + SqlText(str) + "'", this.dataGridView1);
+            this.con.View("select des as[اهداف خرد],point as[هدف] from  Point_ISO where part='" + SqlText(part) + "'", this.dataGridView1);
             if (this.Provider == "100000")
             {
                 this.con.View("select des as[اهداف خرد],point as[هدف] from  Point_ISO ", this.dataGridView1);
             }
             this.dataGridView1.Columns[1].Width = 50;
             System.Globalization.PersianCalendar calendar = new System.Globalization.PersianCalendar();
-            calendar.GetYear(DateTime.Now);
             // Written as year/month/day in the Persian calendar with no zero padding, so
             // single-digit months and days take one character.
             this.txt_date.Text = calendar.GetYear(DateTime.Now) + "/" + calendar.GetMonth(DateTime.Now) + "/" + calendar.GetDayOfMonth(DateTime.Now);
