@@ -16,14 +16,14 @@ namespace Personal
         private void InitializeComponent()
         {
             this.dataGridView1 = new ComponentFactory.Krypton.Toolkit.KryptonDataGridView();
-            this.lname_ = new System.Windows.Forms.ToolStrip();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
             this.txt_per = new System.Windows.Forms.ToolStripTextBox();
             this.lbl_family = new System.Windows.Forms.ToolStripLabel();
             this.btn_refresh = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
-            this.lname_.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // dataGridView1
@@ -34,22 +34,22 @@ namespace Personal
             this.dataGridView1.Size = new System.Drawing.Size(923, 483);
             this.dataGridView1.TabIndex = 0;
             // 
-            // lname_
+            // toolStrip1
             // 
-            this.lname_.AutoSize = false;
-            this.lname_.Dock = System.Windows.Forms.DockStyle.None;
-            this.lname_.Font = new System.Drawing.Font("Segoe UI", 8.25F);
-            this.lname_.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStrip1.AutoSize = false;
+            this.toolStrip1.Dock = System.Windows.Forms.DockStyle.None;
+            this.toolStrip1.Font = new System.Drawing.Font("Segoe UI", 8.25F);
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripLabel1,
             this.txt_per,
             this.lbl_family,
             this.btn_refresh,
             this.toolStripSeparator1});
-            this.lname_.Location = new System.Drawing.Point(0, 0);
-            this.lname_.Name = "lname_";
-            this.lname_.Size = new System.Drawing.Size(922, 33);
-            this.lname_.TabIndex = 62;
-            this.lname_.Text = "toolStrip1";
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(922, 33);
+            this.toolStrip1.TabIndex = 62;
+            this.toolStrip1.Text = "toolStrip1";
             // 
             // toolStripLabel1
             // 
@@ -94,7 +94,7 @@ namespace Personal
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightSteelBlue;
             this.ClientSize = new System.Drawing.Size(922, 520);
-            this.Controls.Add(this.lname_);
+            this.Controls.Add(this.toolStrip1);
             this.Controls.Add(this.dataGridView1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "frm_insurance";
@@ -104,13 +104,13 @@ namespace Personal
             this.Text = "لیست بیمه تکمیلی پرسنل";
             this.Load += new System.EventHandler(this.frm_insurance_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
-            this.lname_.ResumeLayout(false);
-            this.lname_.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);
         }
 
         private ComponentFactory.Krypton.Toolkit.KryptonDataGridView dataGridView1;
-        private System.Windows.Forms.ToolStrip lname_;
+        private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.ToolStripTextBox txt_per;
         private System.Windows.Forms.ToolStripLabel lbl_family;

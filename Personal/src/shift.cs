@@ -40,7 +40,7 @@ namespace Personal
 
         private ErrorProvider ep;
 
-        private ToolStrip lname_;
+        private ToolStrip toolStrip1;
 
         private ToolStripLabel fname;
 
@@ -284,7 +284,7 @@ namespace Personal
             this.date_ = new MaskedTextBox();
             this.dataGridView1 = new KryptonDataGridView();
             this.ep = new ErrorProvider(this.components);
-            this.lname_ = new ToolStrip();
+            this.toolStrip1 = new ToolStrip();
             this.fname = new ToolStripLabel();
             this.lname = new ToolStripLabel();
             this.btn_Save = new DevComponents.DotNetBar.ButtonX();
@@ -292,7 +292,7 @@ namespace Personal
             this.label3 = new KryptonLinkLabel();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ep)).BeginInit();
-            this.lname_.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
             // label1
@@ -416,19 +416,19 @@ namespace Personal
             this.ep.ContainerControl = this;
             this.ep.Icon = ((System.Drawing.Icon)(resources.GetObject("ep.Icon")));
             // 
-            // lname_
+            // toolStrip1
             // 
-            this.lname_.AutoSize = false;
-            this.lname_.Dock = DockStyle.None;
-            this.lname_.Font = new System.Drawing.Font("Segoe UI", 8.25F);
-            this.lname_.Items.AddRange(new ToolStripItem[] {
+            this.toolStrip1.AutoSize = false;
+            this.toolStrip1.Dock = DockStyle.None;
+            this.toolStrip1.Font = new System.Drawing.Font("Segoe UI", 8.25F);
+            this.toolStrip1.Items.AddRange(new ToolStripItem[] {
             this.fname,
             this.lname});
-            this.lname_.Location = new System.Drawing.Point(0, 0);
-            this.lname_.Name = "lname_";
-            this.lname_.Size = new System.Drawing.Size(559, 33);
-            this.lname_.TabIndex = 62;
-            this.lname_.Text = "toolStrip1";
+            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(559, 33);
+            this.toolStrip1.TabIndex = 62;
+            this.toolStrip1.Text = "toolStrip1";
             // 
             // fname
             // 
@@ -486,7 +486,7 @@ namespace Personal
             this.Controls.Add(this.label3);
             this.Controls.Add(this.btn_Save);
             this.Controls.Add(this.btn_Del);
-            this.Controls.Add(this.lname_);
+            this.Controls.Add(this.toolStrip1);
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.date_);
             this.Controls.Add(this.shift2);
@@ -512,8 +512,8 @@ namespace Personal
             this.Load += new EventHandler(this.shift_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ep)).EndInit();
-            this.lname_.ResumeLayout(false);
-            this.lname_.PerformLayout();
+            this.toolStrip1.ResumeLayout(false);
+            this.toolStrip1.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
