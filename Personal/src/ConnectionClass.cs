@@ -19,7 +19,6 @@ namespace Personal
         public string Pic_Dir;
         public string Agahi_Dir;
         public string ConnectionString = "Server=.;DataBase=Personal;Integrated Security=True;";
-        DataGridView dt = new DataGridView();
         SqlCommand command = new SqlCommand();
         public SqlConnection connection = new SqlConnection();
         public string version = "2.0.1";
@@ -29,9 +28,9 @@ namespace Personal
             try
             {
                 connection.ConnectionString = ConnectionString;
-                SqlDataAdapter dt = new SqlDataAdapter("select * from prog_setting", connection);
+                SqlDataAdapter adapter = new SqlDataAdapter("select * from prog_setting", connection);
                 DataTable dt2 = new DataTable();
-                dt.Fill(dt2);
+                adapter.Fill(dt2);
 
                 Pic_Dir = dt2.Rows[0][0].ToString();
                 Agahi_Dir = dt2.Rows[0][1].ToString();
@@ -46,7 +45,6 @@ namespace Personal
             }
         }
 
-        // C
         #region ... ExecuteNonQuery(string CommandText) ...
         public void ExecuteNonQuery(string CommandText)
         {
@@ -67,20 +65,18 @@ namespace Personal
         }
         #endregion
 
-        // R
-
-        #region ...public void View(string SelectQuery, DataGridView dt)...
-        public void View(string SelectQuery, DataGridView dt)
+        #region ...public void View(string SelectQuery, DataGridView grid)...
+        public void View(string SelectQuery, DataGridView grid)
         {
             try
             {
                 connection.Close();
                 connection.ConnectionString = ConnectionString;
                 connection.Open();
-                SqlDataAdapter adabter = new SqlDataAdapter(SelectQuery, connection);
+                SqlDataAdapter adapter = new SqlDataAdapter(SelectQuery, connection);
                 DataTable dt2 = new DataTable();
-                adabter.Fill(dt2);
-                dt.DataSource = dt2;
+                adapter.Fill(dt2);
+                grid.DataSource = dt2;
                 connection.Close();
             }
             catch (Exception exp)
@@ -94,14 +90,13 @@ namespace Personal
         public void Load_Combo(string Query, ComboBox cb)
         {
             cb.Items.Clear();
-            DataGridView dt3 = new DataGridView();
             connection.ConnectionString = ConnectionString;
             connection.Open();
             try
             {
-                SqlDataAdapter adabter = new SqlDataAdapter(Query, connection);
+                SqlDataAdapter adapter = new SqlDataAdapter(Query, connection);
                 DataTable dt1 = new DataTable();
-                adabter.Fill(dt1);
+                adapter.Fill(dt1);
 
                 for (int x = 0; x < dt1.Rows.Count; x++)
                     cb.Items.Add(dt1.Rows[x][0].ToString());
@@ -120,12 +115,11 @@ namespace Personal
             {   
             string value;
 
-            DataGridView dt = new DataGridView();
             connection.ConnectionString = ConnectionString;
             connection.Open();
-            SqlDataAdapter adabter = new SqlDataAdapter(Query, connection);
+            SqlDataAdapter adapter = new SqlDataAdapter(Query, connection);
             DataTable dt1 = new DataTable();
-            adabter.Fill(dt1);
+            adapter.Fill(dt1);
                 value = dt1.Rows[0][0].ToString();
 
             connection.Close();
