@@ -26,7 +26,7 @@ namespace Loader
             InitializeComponent();
         }
 
-        private void Main()
+        private void TryUpdate()
         {
             try
             {
@@ -36,7 +36,7 @@ namespace Loader
             {
                 if (MessageBox.Show("Failed Update Do you Try Update?", "Error update", MessageBoxButtons.YesNo, MessageBoxIcon.Error) == DialogResult.Yes)
                 {
-                    Main();
+                    TryUpdate();
                 }
             }
             return;
@@ -82,32 +82,31 @@ namespace Loader
         private void start_prc()
         {
             string ConnectionString = "Server=.;Initial Catalog=Personal;Integrated Security=True;";
-            SqlCommand cmd = new SqlCommand();
             SqlConnection con = new SqlConnection();
             con.ConnectionString = ConnectionString;
             con.Open();
-            SqlDataAdapter cad = new SqlDataAdapter("select loader_path from prog_setting", con);
-            DataTable dv = new DataTable();
+            SqlDataAdapter adapter = new SqlDataAdapter("select loader_path from prog_setting", con);
+            DataTable table = new DataTable();
 
-            string str;
+            string server_exe;
             try
             {
-                cad.Fill(dv);
-                str = dv.Rows[0][0].ToString();
+                adapter.Fill(table);
+                server_exe = table.Rows[0][0].ToString();
             }
             finally
             {
                 con.Close();
             }
 
-            string loc_ser_exe = Directory.GetCurrentDirectory() + @"\Personal.exe";
+            string local_exe = Directory.GetCurrentDirectory() + @"\Personal.exe";
 
             //Copy the new version beside the old one before the old version is removed
-            File.Copy(str, loc_ser_exe + ".new", true);
-            File.Delete(loc_ser_exe);
-            File.Move(loc_ser_exe + ".new", loc_ser_exe);
-            MessageBox.Show("Location Path Server: " + str +
-                "\nLocation Path Update: " + loc_ser_exe +
+            File.Copy(server_exe, local_exe + ".new", true);
+            File.Delete(local_exe);
+            File.Move(local_exe + ".new", local_exe);
+            MessageBox.Show("Location Path Server: " + server_exe +
+                "\nLocation Path Update: " + local_exe +
                 "\nِRemove Old Version" + 
                 "\nِCreate New Version" + 
                 "\nUpdate Software Successful by updater@mail.example" + 
@@ -128,7 +127,7 @@ namespace Loader
                         prc.Kill();
                     }
                 }
-                Main();
+                TryUpdate();
             }
             Application.Exit();
         }
