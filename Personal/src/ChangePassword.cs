@@ -38,7 +38,7 @@ namespace Personal
 
 		private ErrorProvider errorProvider1;
 
-		private string CurentUser;
+		private string CurrentUser;
 
 		private IContainer components = null;
 
@@ -48,9 +48,9 @@ namespace Personal
 		{
 			this.InitializeComponent();
 			this.textBox1.Text = this.con.Back_Query("select username from login where per='" + Quote(UserName) + "'");
-			this.CurentUser = this.con.Back_Query("select username from login where per='" + Quote(UserName) + "'");
+			this.CurrentUser = this.con.Back_Query("select username from login where per='" + Quote(UserName) + "'");
 			this.ID.Text = this.con.Back_Query("select id from login where per='" + Quote(UserName) + "'");
-			base.Text = base.Text + ":" + this.CurentUser;
+			base.Text = base.Text + ":" + this.CurrentUser;
 		}
 
 		private static string Quote(string value)
@@ -245,7 +245,7 @@ namespace Personal
 
 		private void textBox1_Leave(object sender, EventArgs e)
 		{
-			if (this.con.Back_Query("select username from login where username='" + Quote(this.textBox1.Text) + "'") == this.CurentUser)
+			if (this.con.Back_Query("select username from login where username='" + Quote(this.textBox1.Text) + "'") == this.CurrentUser)
 			{
 				this.pictureBox1.Visible = true;
 				this.errorProvider1.Clear();
@@ -268,7 +268,7 @@ namespace Personal
 
 		private void textBox2_Leave(object sender, EventArgs e)
 		{
-			if (this.con.Back_Query("select id from login where username='" + Quote(this.CurentUser) + "' and pass='" + Quote(this.textBox2.Text) + "'") == "error")
+			if (this.con.Back_Query("select id from login where username='" + Quote(this.CurrentUser) + "' and pass='" + Quote(this.textBox2.Text) + "'") == "error")
 			{
 				this.textBox2.Focus();
 				this.pictureBox2.Visible = false;
@@ -319,7 +319,7 @@ namespace Personal
 
 		private void ADD_Click(object sender, EventArgs e)
 		{
-			if (this.con.Back_Query("select id from login where username='" + Quote(this.CurentUser) + "' and pass='" + Quote(this.textBox2.Text) + "'") == "error")
+			if (this.con.Back_Query("select id from login where username='" + Quote(this.CurrentUser) + "' and pass='" + Quote(this.textBox2.Text) + "'") == "error")
 			{
 				this.textBox2.Focus();
 				this.pictureBox2.Visible = false;
@@ -345,7 +345,7 @@ namespace Personal
 			}
 			this.con.ExecuteNonQuery("Update Login set pass='" + Quote(this.textBox4.Text) + "'  where id='" + Quote(this.ID.Text) + "'");
 			this.con.ExecuteNonQuery("Update Login set username='" + Quote(this.textBox1.Text) + "'  where id='" + Quote(this.ID.Text) + "'");
-			this.CurentUser = this.textBox1.Text;
+			this.CurrentUser = this.textBox1.Text;
 			this.textBox1.Clear();
 			this.textBox2.Clear();
 			this.textBox3.Clear();

@@ -15,7 +15,7 @@ namespace Personal
 
         public string Week;
 
-        public string milSecound;
+        public string milSecond;
 
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace Personal
         /// </summary>
         public string Last_Month()
         {
-            int day_ = int.Parse(ps.GetDayOfMonth(DateTime.Now).ToString());
+            int day_ = ps.GetDayOfMonth(DateTime.Now);
 
             string year_ = ((ps.GetYear(DateTime.Now)).ToString());
 
@@ -59,7 +59,7 @@ namespace Personal
         /// </summary>
         public Date_()
         {   
-            milSecound =(ps.GetMilliseconds(DateTime.Now) ).ToString();
+            milSecond =(ps.GetMilliseconds(DateTime.Now) ).ToString();
 
             Year_ = (ps.GetYear(DateTime.Now) ).ToString();
 
@@ -78,10 +78,6 @@ namespace Personal
 
         public string Now()
         {
-            if (!(int.Parse(Day) >= 10))
-                Day = Day;
-            if (!(int.Parse(Month_) >= 10))
-                Month_ = Month_;
             return Year_ + "/" + Month_ + "/" + Day;
         }
         /// <summary>
@@ -92,26 +88,23 @@ namespace Personal
             string Year = ps.GetYear(DateTime.Now).ToString();
             string Month = ps.GetMonth(DateTime.Now).ToString();
             string Day = ps.GetDayOfMonth(DateTime.Now).ToString();
-            string week = ps.GetDayOfWeek(DateTime.Now).ToString();
             if (!(int.Parse(Day) >= 10))
                 Day = "0" + Day;
             if (!(int.Parse(Month) >= 10))
                 Month = "0" + Month;
-            string Now = Year + Month + Day;
-            return Now;
+            return Year + Month + Day;
         }
 
 
 
-        public int Curent_Year()
+        public int Current_Year()
         {
-            string year = ((ps.GetYear(DateTime.Now)).ToString());
-            return int.Parse(year);
+            return ps.GetYear(DateTime.Now);
         }
 
-        public string Cutent_month_String()
+        public string Current_month_String()
         {
-            int month = int.Parse((ps.GetMonth(DateTime.Now)).ToString());
+            int month = ps.GetMonth(DateTime.Now);
             string month_;
             month_ = "1";
             switch (month)
@@ -183,7 +176,7 @@ namespace Personal
         /// <summary>
         /// Pads by string length, so 3 gives "03" and 11 stays "11".
         /// </summary>
-        public string Curent_Month_Int()
+        public string Current_Month_Int()
         {
             string month = (ps.GetMonth(DateTime.Now)).ToString();
             if (month.Length == 1) return "0" + month;
@@ -191,13 +184,12 @@ namespace Personal
                 return month;
         }
 
-        public int Curent_Day()
+        public int Current_Day()
         {
-            string day = ((ps.GetDayOfMonth(DateTime.Now)).ToString());
-            return int.Parse(day);
+            return ps.GetDayOfMonth(DateTime.Now);
         }
 
-        public string Curent_Day_Week()
+        public string Current_Day_Week()
         {
             // DayOfWeek.ToString() gives the English enum name whatever the culture, which the
             // checks below rely on.
@@ -215,7 +207,7 @@ namespace Personal
         /// <summary>
         /// Parts are not padded, so 9:05:03 gives 9:5:3.
         /// </summary>
-        public string curent_time()
+        public string current_time()
         {
             string Hour = ((ps.GetHour(DateTime.Now)).ToString());
             string minute = ((ps.GetMinute(DateTime.Now)).ToString());
@@ -225,17 +217,17 @@ namespace Personal
         /// <summary>
         /// Parts are not padded, so 9:05:03 gives 953.
         /// </summary>
-        public string Curent_time_noSlash()
+        public string Current_time_noSlash()
         {
             string Hour = ((ps.GetHour(DateTime.Now)).ToString());
             string minute = ((ps.GetMinute(DateTime.Now)).ToString());
             string second = ((ps.GetSecond(DateTime.Now)).ToString());
             return Hour + minute + second;
         }
-        public string CrentTime_Date()
+        public string CurrentTime_Date()
         {
             // Joined with no separators. The day and year come as numbers without padding.
-            return Curent_Day_Week() + Curent_Day() + Cutent_month_String() + Curent_Year();
+            return Current_Day_Week() + Current_Day() + Current_month_String() + Current_Year();
         }
     }
 }
