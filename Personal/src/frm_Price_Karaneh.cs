@@ -50,7 +50,6 @@ namespace Personal {
 
     private void frm_Price_Karaneh_Load(object sender, EventArgs e) {
       System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
-      pc.GetYear(DateTime.Now);
       // The month and day are not zero-padded.
       txt_date.Text = pc.GetYear(DateTime.Now).ToString() + "/" + pc.GetMonth(DateTime.Now).ToString() + "/" + pc.GetDayOfMonth(DateTime.Now).ToString();
       // These are in Persian calendar order. This text is what gets stored as month_ and matched

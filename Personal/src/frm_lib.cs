@@ -36,9 +36,8 @@ namespace Personal
             PageNumber = 0;
             // Doubling single quotes keeps a title with an apostrophe inside the SQL string
             // literal, so O'Neil is sent as O''Neil.
-            string p = con.Back_Query("select book_dir from list_book where book_name='" + kryptonListBox1.Items[kryptonListBox1.SelectedIndex].ToString().Replace("'", "''") + "'");
-            path = p;
-            Show_PDF(p);
+            path = con.Back_Query("select book_dir from list_book where book_name='" + kryptonListBox1.Items[kryptonListBox1.SelectedIndex].ToString().Replace("'", "''") + "'");
+            Show_PDF(path);
             kryptonHeader1.Values.Description = "نام کتاب "+ kryptonListBox1.Items[kryptonListBox1.SelectedIndex].ToString();
             kryptonHeader1.Text = "نویسنده/مولف "+con.Back_Query("select writer from list_book where book_name='" + kryptonListBox1.Items[kryptonListBox1.SelectedIndex].ToString().Replace("'", "''") + "'");
         }
@@ -64,7 +63,7 @@ namespace Personal
         private void buttonX4_Click(object sender, EventArgs e)
         {
             // Page indexes are zero-based, so a 10-page book stops at index 9.
-            if (pdfPageView1.Document != null && PageNumber < int.Parse(pdfPageView1.Document.PageCount.ToString()) - 1)
+            if (pdfPageView1.Document != null && PageNumber < pdfPageView1.Document.PageCount - 1)
             {
 
                 PageNumber++;
@@ -83,7 +82,7 @@ namespace Personal
         {
             if (pdfPageView1.Document == null)
                 return;
-            PageNumber = int.Parse(pdfPageView1.Document.PageCount.ToString()) - 1;
+            PageNumber = pdfPageView1.Document.PageCount - 1;
             Show_PDF(path);
         }
 
@@ -91,7 +90,7 @@ namespace Personal
         {
             try
             {
-                PageNumber = int.Parse(pdfPageView1.Document.PageCount.ToString()) - 1;
+                PageNumber = pdfPageView1.Document.PageCount - 1;
                 Show_PDF(path);
             }
             catch

@@ -1,9 +1,7 @@
 using ComponentFactory.Krypton.Toolkit;
 using mgh;
-using Personal;
 using System;
 using System.Windows.Forms;
-using ConnectionClass = Personal.ConnectionClass;
 
 namespace Personal
 {
