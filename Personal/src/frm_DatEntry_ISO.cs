@@ -112,8 +112,10 @@ namespace Personal
 
         private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            this.chart1.Height = this.chart1.Height--;
-            this.chart1.Width = this.chart1.Width--;
+            // The one-pixel shrink and grow leaves the size unchanged. Only the resize events it
+            // raises matter.
+            this.chart1.Height -= 1; this.chart1.Height += 1;
+            this.chart1.Width -= 1; this.chart1.Width += 1;
             // Column 0 of dataGridView1 holds the objective text and column 1 its target. The row
             // comes from CurrentRow, not e.RowIndex.
             this.kryptonDataGridView1[0, 0].Value = this.dataGridView1[1, this.dataGridView1.CurrentRow.Index].Value.ToString();
@@ -588,8 +590,10 @@ namespace Personal
             this.kryptonDataGridView1[2, 0].Value = this.con.Back_Query("select OFFSET from info_iso where des='" + SqlText(this.lbl_Des.Text) + "' and month_='" + SqlText(this.kryptonDataGridView2[0, this.kryptonDataGridView2.CurrentRow.Index].Value.ToString()) + "'");
             this.txt_Eghdam.Text = this.con.Back_Query("select eghdam from info_iso where des='" + SqlText(this.lbl_Des.Text) + "' and month_='" + SqlText(this.kryptonDataGridView2[0, this.kryptonDataGridView2.CurrentRow.Index].Value.ToString()) + "'");
             this.txt_Analiz.Text = this.con.Back_Query("select analiz from info_iso where des='" + SqlText(this.lbl_Des.Text) + "' and month_='" + SqlText(this.kryptonDataGridView2[0, this.kryptonDataGridView2.CurrentRow.Index].Value.ToString()) + "'");
-            this.chart1.Height = this.chart1.Height--;
-            this.chart1.Width = this.chart1.Width--;
+            // The one-pixel shrink and grow leaves the size unchanged. Only the resize events it
+            // raises matter.
+            this.chart1.Height -= 1; this.chart1.Height += 1;
+            this.chart1.Width -= 1; this.chart1.Width += 1;
             // The Y axis runs from 0.5 below the smallest deviation to 0.5 above the largest
             // target. With a deviation of 2 and a target of 10 it spans 1.5 to 10.5. An empty
             // lookup result makes double.Parse throw.
