@@ -62,7 +62,7 @@ namespace Personal
             // 
             this.txt_per.Name = "txt_per";
             this.txt_per.Size = new System.Drawing.Size(100, 33);
-            this.txt_per.TextChanged += new System.EventHandler(this.toolStripTextBox1_TextChanged);
+            this.txt_per.TextChanged += new System.EventHandler(this.txt_per_TextChanged);
             // 
             // lbl_family
             // 

@@ -36,7 +36,7 @@ namespace Personal
             con.View("SELECT   id AS [ردیف], Per [شماره پرسنلی], Type_ AS [نوع درمان], Price_1 AS [هزینه درمان], Date_1 AS [تاریخ تحویل به مسئول بیمه], Price_2 AS [مبلغ واریزی از سمت بیمه],Date_2 AS [تاریخ واریز]fROM insurance", dataGridView1);
         }
 
-        private void toolStripTextBox1_TextChanged(object sender, EventArgs e)
+        private void txt_per_TextChanged(object sender, EventArgs e)
         {
             // The lookup runs only at exactly six characters; other lengths leave the previous
             // name and rows showing.
