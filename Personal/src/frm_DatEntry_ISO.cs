@@ -96,8 +96,7 @@ namespace Personal
             };
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                string filename = dialog.FileName;
-                excel.dataGridView2Excel(this.DataGridEXPORT, filename, this.txt_month.Text);
+                excel.dataGridView2Excel(this.DataGridEXPORT, dialog.FileName, this.txt_month.Text);
             }
         }
 
