@@ -72,6 +72,7 @@ namespace Tests
         {
             Database.Clear("login");
             Database.Execute("insert into login(per, username, pass, Permission, FAMILY) values(@p0, @p1, @p2, @p3, @p4)", "200001", "ali", "1234", "1", "Ali");
+            Database.Execute("insert into login(per, username, pass, Permission, FAMILY) values(@p0, @p1, @p2, @p3, @p4)", "200002", "sara", "pw22", "1", "Sara");
             using (var answers = new DialogAnswerer())
             using (var form = new ChangePassword("200001"))
             {
@@ -85,6 +86,12 @@ namespace Tests
                 user.Text = "";
                 Ui.Click(form, "textBox1_Leave");
                 Assert.NotEqual("", errors.GetError(user));
+                user.Text = "sara";
+                Ui.Click(form, "textBox1_Leave");
+                Assert.NotEqual("", errors.GetError(user));
+                user.Text = "ali2";
+                Ui.Click(form, "textBox1_Leave");
+                Assert.Equal("", errors.GetError(user));
                 user.Text = "ali";
 
                 old.Text = "wrong"; fresh.Text = "5678"; again.Text = "5678";

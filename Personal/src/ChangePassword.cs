@@ -251,7 +251,7 @@ namespace Personal
 				this.errorProvider1.Clear();
 				this.textBox1.BackColor = Color.White;
 			}
-			else if (this.con.Back_Query("select username from login where username='" + Quote(this.textBox1.Text) + "'") == "error")
+			else if (this.textBox1.Text == "" || this.con.Back_Query("select username from login where username='" + Quote(this.textBox1.Text) + "'") != "error")
 			{
 				this.textBox1.Focus();
 				this.pictureBox1.Visible = false;
